@@ -121,7 +121,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
                 return "";
         }
 
-        private void CreateFolder()
+        private bool CreateFolder()
         {
             String nameMap = MapBox.Text.Split('.')[0];
 
@@ -133,14 +133,15 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
             {
                 pathExport = pathExportClient;
             }
+            pathExport = pathExport + "." + nameMap;
             pathFunctions = Path.Combine(pathExport, "functions");
             pathScripts = Path.Combine(pathExport, "scripts");
             pathGUIMission = Path.Combine(pathExport, "dialogs");
 
-            pathExport = pathExport + "." + nameMap;
             if (Directory.Exists(pathExport))
             {
                 MessageBox.Show("Attention un dossier du même nom est déjà créé.\nOpération impossible.", "ATTENTION", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
             else
             {
@@ -154,6 +155,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
                 Directory.CreateDirectory(pathFunctions);
                 Directory.CreateDirectory(pathScripts);
             }
+            return true;
         }
 
         private void BtnCreateMission_Click(object sender, EventArgs e)
@@ -161,7 +163,8 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
             //création du fichier description et du dossier
             try
             {
-                CreateFolder();
+                if (!CreateFolder())
+                    return;
                 String desc = Path.Combine(pathExport, "description.ext");
                 File.WriteAllText(desc, CreateDescription());
                 //copie du fichier de map dans le dossier créé avec le bon nom
@@ -212,7 +215,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
                     {
                         if (pathFile.EndsWith(script.ToString()))
                         {
-                            String[] subFolder = pathFile.Split('\\');
+                            String[] subFolder = pathFile.Split(Path.DirectorySeparatorChar);
                             subFolderName = subFolder[subFolder.Length - 2];
                             String subFolderExport = "";
                             if (script.ToString().StartsWith("fn_"))

@@ -1,0 +1,5 @@
+		class NameClass
+		{
+			file = "PathFolder";
+			ClassAdd
+		};

@@ -1,0 +1,8 @@
+class CfgFunctions
+{
+	class NameClass
+	{
+		tag = "TagName";
+ClassFnc
+	};
+};
