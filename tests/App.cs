@@ -19,7 +19,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
         public readonly String PathApp;
         public readonly String Desktop;
         public readonly Form1 Form = new Form1();
-        public readonly List<String> Messages = new List<String>();
+        public readonly List<String> Messages = new List<String>(); // MessageBox affichées
 
         public App(Action<String> fill)
         {
@@ -60,9 +60,16 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(seen.Add).ToList())
                 {
+                    // texte d'une MessageBox (Mono)
                     FieldInfo text = dialog.GetType().GetField("msgbox_text", Private);
-                    Messages.Add(text == null ? dialog.Text : (String)text.GetValue(dialog));
-                    dialog.DialogResult = queue.Count > 0 ? queue.Dequeue() : DialogResult.OK;
+                    if (text != null)
+                        Messages.Add((String)text.GetValue(dialog));
+                    DialogResult answer = queue.Count > 0 ? queue.Dequeue() : DialogResult.OK;
+                    // OK : le bouton de validation du dialogue, qui lit le choix prérempli
+                    if (answer == DialogResult.OK && dialog.AcceptButton != null)
+                        dialog.AcceptButton.PerformClick();
+                    else
+                        dialog.DialogResult = answer;
                 }
             };
             timer.Start();

@@ -421,7 +421,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
             DialogResult result = folderBrowserDialog1.ShowDialog();
             if (result == DialogResult.Cancel)
                 return;
-            String[] nameFolder = folderBrowserDialog1.SelectedPath.Split('\\');
+            String[] nameFolder = folderBrowserDialog1.SelectedPath.Split(Path.DirectorySeparatorChar);
             String nameNewFolder = nameFolder[nameFolder.Length - 1];
             String newPath = Path.Combine(pathSource, nameNewFolder);
             if (Directory.Exists(newPath))
