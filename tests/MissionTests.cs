@@ -98,7 +98,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
         }
 
         [Fact]
-        public void ScriptListKeepsOneEntryAClearsBackAndGuiCanBeLeftOut()
+        public void ScriptListKeepsOneEntryClearsBackAndGuiCanBeLeftOut()
         {
             AddScript("fn_hello.sqf");
             AddScript("fn_hello.sqf");
