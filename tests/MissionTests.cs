@@ -84,7 +84,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
         }
 
         [Fact]
-        public void GenerateIntoAnExistingFolderWarnsAndLeavesItAsItWas()
+        public void GenerateRefusedOrFailedWarnsAndLeavesTheDesktopAsItWas()
         {
             AddScript("fn_hello.sqf");
             app.Click("BtnCreateMission_Click");
@@ -95,6 +95,14 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
 
             Assert.Contains("Opération impossible.", Assert.Single(app.Messages));
             Assert.Equal(before, Directory.GetFiles(Mission, "*", SearchOption.AllDirectories).ToDictionary(f => f, File.ReadAllText));
+
+            // échec en cours de création (aucune map) : message, et pas de dossier à moitié fait
+            app.Messages.Clear();
+            app.Get<TextBox>("TxtFolderName").Text = "Autre";
+            app.Get<ComboBox>("MapBox").Text = "";
+            app.Click("BtnCreateMission_Click");
+            Assert.Contains("La création de la mission a échoué.", Assert.Single(app.Messages));
+            Assert.Equal(new[] { Mission }, Directory.GetFileSystemEntries(app.Desktop));
         }
 
         [Fact]

@@ -161,6 +161,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
         private void BtnCreateMission_Click(object sender, EventArgs e)
         {
             //création du fichier description et du dossier
+            pathExport = null;
             try
             {
                 if (!CreateFolder())
@@ -180,7 +181,10 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
             }
             catch (Exception ex)
             {
-                Console.WriteLine("J'ai pas planté, je suis pas jardinier. " + ex.Message);
+                // retrait du dossier à moitié créé
+                if (pathExport != null && Directory.Exists(pathExport))
+                    Directory.Delete(pathExport, true);
+                MessageBox.Show("La création de la mission a échoué.\n" + ex.Message, "ERREUR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
