@@ -66,6 +66,9 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
             app.Click("BtnCreateMission_Click");
 
             Assert.Equal(new[] { Mission }, Directory.GetFileSystemEntries(app.Desktop));
+            // les scripts ajoutés quittent la liste avec leurs chemins, les fichiers de base restent cochés
+            Assert.Equal(new[] { "init.sqf", "initServer.sqf", "initPlayerLocal.sqf", "CfgRemoteExec.hpp" }, app.Items("ScriptAddBox"));
+            Assert.Equal(new object[] { "init.sqf", "CfgRemoteExec.hpp" }, scripts.CheckedItems.Cast<object>());
             String desc = File.ReadAllText(Path.Combine(Mission, "description.ext"));
             foreach (String line in new[] { "author = \"Jaltevan\";", "onLoadName = \"Opération\";", "onLoadMission = \"Tenir la ville\";",
                 "gameType = Coop;", "maxPlayers = 12;", "#include \"CfgRemoteExec.hpp\"", "#include \"dialogs\\inculdeMaster.hpp\"", "#include \"functions.hpp\"" })

@@ -284,6 +284,9 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
             else
             {
                 listPathFile.Clear();
+                // retrait des scripts ajoutés, leurs chemins sont vidés
+                while (ScriptAddBox.Items.Count > listFileBase.Count)
+                    ScriptAddBox.Items.RemoveAt(listFileBase.Count);
             }
         }
 
