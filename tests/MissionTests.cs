@@ -138,9 +138,16 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
             app.Click("BtnCreateMission_Click");
             Assert.True(File.Exists(Path.Combine(exports, "MaMission.Altis", "mission.sqm")));
 
+            // un nom changé remplace le précédent
+            app.Get<TextBox>("TxtFolderName").Text = "Autre";
+            app.Click("TxtFolderName_Leave");
+            Assert.Equal(Path.Combine(exports, "Autre"), path.Text);
+            app.Click("BtnCreateMission_Click");
+            Assert.True(File.Exists(Path.Combine(exports, "Autre.Altis", "mission.sqm")));
+
             app.Get<FolderBrowserDialog>("folderBrowserDialog1").SelectedPath = app.Desktop;
             app.Click("BtnSearchPath_Click");
-            Assert.Equal(Path.Combine(app.Desktop, "MaMission"), path.Text);
+            Assert.Equal(Path.Combine(app.Desktop, "Autre"), path.Text);
         }
     }
 }

@@ -17,6 +17,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
         String pathSource;
         String pathExport; // chemin vers le dossier généré et l'extention de map
         String pathExportClient = "";
+        String folderNameExport = ""; // nom du dossier ajouté au chemin d'export
         String pathScripts;
         String pathFunctions;
         String enteteFile = "// Author : AuthorName\n// File : fileName\n// File generated with Arma 3 Mission Creator by Jaltevan";
@@ -301,6 +302,7 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
             if (result == DialogResult.Cancel)
                 return;
             pathExportClient = Path.Combine(folderBrowserDialog1.SelectedPath, TxtFolderName.Text);
+            folderNameExport = TxtFolderName.Text;
             txtPathExport.Text = pathExportClient;
         }
 
@@ -308,8 +310,12 @@ namespace Arma_3_Mission_Creator_by_Jaltevan
         {
             if (!txtPathExport.Text.EndsWith(TxtFolderName.Text))
             {
+                // le nom ajouté avant est remplacé
+                if (folderNameExport.Length > 0 && txtPathExport.Text == pathExportClient)
+                    txtPathExport.Text = Path.GetDirectoryName(txtPathExport.Text);
                 txtPathExport.Text = Path.Combine(txtPathExport.Text, TxtFolderName.Text);
                 pathExportClient = txtPathExport.Text;
+                folderNameExport = TxtFolderName.Text;
             }
         }
 
