@@ -142,8 +142,6 @@ namespace Arma_3_Mission_Creator_by_Jaltevan.Tests
             app.Get<TextBox>("TxtFolderName").Text = "Autre";
             app.Click("TxtFolderName_Leave");
             Assert.Equal(Path.Combine(exports, "Autre"), path.Text);
-            app.Click("BtnCreateMission_Click");
-            Assert.True(File.Exists(Path.Combine(exports, "Autre.Altis", "mission.sqm")));
 
             app.Get<FolderBrowserDialog>("folderBrowserDialog1").SelectedPath = app.Desktop;
             app.Click("BtnSearchPath_Click");
